@@ -4,6 +4,12 @@ using UnityEngine;
 [Serializable]
 public partial class LoadingSpinner : MonoBehaviour
 {
+    public bool loading;
+    public Texture loadingTexture;
+    public float size;
+    public float rotSpeed;
+    private float rotAngle;
+
     public LoadingSpinner()
     {
         this.size = 70f;
@@ -22,7 +28,7 @@ public partial class LoadingSpinner : MonoBehaviour
     {
         if (this.loading)
         {
-            Vector2 pivot = new Vector2(Screen.width / 2, Screen.height / 2);
+            Vector2 pivot = new Vector2(Screen.width / 2f, Screen.height / 2f);
             // Angle is wrapped to 0–360 so the GUI matrix never sees a huge value; rotAngle itself
             // keeps growing while loading.
             GUIUtility.RotateAroundPivot(this.rotAngle % 360f, pivot);
